@@ -185,7 +185,7 @@ namespace calsavan
 		{
 			// Removing a bound grid row deletes the matching row from the underlying table.
 			foreach (DataGridViewRow row in dataGridView1.SelectedRows) { 
-				dataGridView1.Rows.Remove (row);
+				((DataRowView)row.DataBoundItem).Delete ();
 			}
 			NumberOfRecordsBox.Text = (dataGridView1.Rows.Count-1).ToString();
 		}
@@ -650,7 +650,7 @@ namespace calsavan
 
             // Removal happens after the scan, because removing rows while enumerating
             // dataGridView1.Rows would change the collection being iterated.
-            foreach (DataGridViewRow row in remove) dataGridView1.Rows.Remove(row);
+            foreach (DataGridViewRow row in remove) ((DataRowView)row.DataBoundItem).Delete();
 
 			NumberOfRecordsBox.Text = (dataGridView1.Rows.Count-1).ToString ();	
 		}

@@ -213,7 +213,7 @@ namespace calsavan
                     {
                         // The date string from the parser is put into a DateTime column. If slot 6
                         // is null (an XML point with no timeStamp), the cell is left null.
-                        geometry_row["Date"] = point[6]; //dateTime;
+                        geometry_row["Date"] = (object)point[6] ?? DBNull.Value; //dateTime;
                     }
                     else
                     {

@@ -37,9 +37,9 @@ namespace calsavan.DXFModels
 
         public Item()
         {
-            // Every label and shape is built with the same scale of 6; changing it here changes
-            // all text and symbol sizes together.
-            float scale = 6.0f;
+            // Every label and shape is built with the same scale, 6 times the stored DXF scale, so
+            // changing it changes all text and symbol sizes together.
+            float scale = 6.0f * float.Parse(ConfigurationClass.GetCustomSectionString("dxf_scale"));
             InitializeValues(scale);
         }
 

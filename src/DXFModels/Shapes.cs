@@ -9,6 +9,11 @@ using netDxf.Tables;
 namespace calsavan.DXFModels
 {
     /// <summary>
+    /// The signature of every shape builder below; the settings store one per shape node.
+    /// </summary>
+    delegate Block shapeDelegate(int size, AciColor color);
+
+    /// <summary>
     /// Each builder returns a new block centred on the origin, with its extent set by r = 0.01 *
     /// size. The blocks are built fresh on every call and are never cached here.
     /// </summary>
