@@ -144,6 +144,9 @@ namespace calsavan.Tests
             {
                 WithForm((form, dialogs) =>
                 {
+                    // The file dialogs open in the tests' own folder, as the other tests' do.
+                    Field<FileDialog>(form, "saveFileDialog1").InitialDirectory = Path.GetTempPath();
+                    Field<FileDialog>(form, "openFileDialog1").InitialDirectory = Path.GetTempPath();
                     SetText(form, "WL2", "ROUND_TRIP");
                     SetText(form, "UNK7", 3.25f.ToString());
                     Click(form, "SaveXMLFileButton");

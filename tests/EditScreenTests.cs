@@ -29,7 +29,7 @@ namespace calsavan.Tests
             using (Dialogs dialogs = new Dialogs(form => { if (form != screen && answer != null) answer(form); }))
             {
                 screen.Shown += (s, e) => { act(screen); Click(screen, "Exit"); };
-                screen.SetData(table, "/tmp/2012Q045.csv", log.Add);
+                screen.SetData(table, Path.Combine(Start.Folder(), "2012Q045.csv"), log.Add);
                 messages = dialogs.Messages;
             }
             return screen;

@@ -28,6 +28,7 @@ namespace calsavan.Tests
             string backup = Directory.CreateDirectory(Path.Combine(folder, "backup")).FullName;
             string csv = Start.WriteFile(folder, "2012Q045.csv", "101,1000.5,2000.25,10.75,BND,north wall");
             ConfigurationClass.SetCustomSectionString("backup_directory_name", backup);
+            ConfigurationClass.SetCustomSectionString("directory_name", folder);
             ConfigurationClass.SetCustomSectionString("edit_mode_on", "false");
             MainForm main = new MainForm();
             main.Show();
@@ -36,6 +37,7 @@ namespace calsavan.Tests
             string log = ((TextBox)Dialogs.Get(main, "StatusTextBox")).Text;
             main.Close();
             ConfigurationClass.SetCustomSectionString("backup_directory_name", "user");
+            ConfigurationClass.SetCustomSectionString("directory_name", "user");
 
             Assert.True(File.Exists(Path.Combine(folder, "2012Q045.xls")), log);
             Assert.True(File.Exists(Path.Combine(backup, "2012Q045.csv")));
@@ -45,7 +47,9 @@ namespace calsavan.Tests
         [Fact]
         public void OpenFilesWithEditModeOpensTheEditScreen()
         {
-            string csv = Start.WriteFile(Start.Folder(), "2012Q046.csv", "101,1000.5,2000.25,10.75,BND,north wall");
+            string folder = Start.Folder();
+            string csv = Start.WriteFile(folder, "2012Q046.csv", "101,1000.5,2000.25,10.75,BND,north wall");
+            ConfigurationClass.SetCustomSectionString("directory_name", folder);
             ConfigurationClass.SetCustomSectionString("edit_mode_on", "true");
             MainForm main = new MainForm();
             ConfigurationClass.SetCustomSectionString("edit_mode_on", "false");
@@ -61,6 +65,7 @@ namespace calsavan.Tests
                 ((Button)Dialogs.Get(main, "OpenFilesButton")).PerformClick();
             string log = ((TextBox)Dialogs.Get(main, "StatusTextBox")).Text;
             main.Close();
+            ConfigurationClass.SetCustomSectionString("directory_name", "user");
 
             Assert.Equal(1, rows);
             Assert.Contains("Editing File: " + csv, log);
@@ -72,11 +77,16 @@ namespace calsavan.Tests
             Start.Program();
             MainForm main = new MainForm();
             main.Show();
+            DXFOptionsForm dxf_options = null;
             using (new Dialogs(form =>
             {
                 if (!(form is OptionsForm)) return;
                 ((CheckBox)Dialogs.Get(form, "EditModeOn")).Checked = true;
                 ((NumericUpDown)Dialogs.Get(form, "DXF_scale_numericUpDown")).Value = 2.5m;
+                ((Button)Dialogs.Get(form, "no_working_directory_Button")).PerformClick();
+                ((Button)Dialogs.Get(form, "EditDXFOptionsButton")).PerformClick();
+                dxf_options = Application.OpenForms.OfType<DXFOptionsForm>().Single();
+                dxf_options.Close();
                 ((Button)Dialogs.Get(form, "exit")).PerformClick();
             }))
                 ((Button)Dialogs.Get(main, "OptionsButton")).PerformClick();
@@ -84,12 +94,16 @@ namespace calsavan.Tests
             main.Close();
             string stored = ConfigurationClass.GetCustomSectionString("edit_mode_on");
             string scale = ConfigurationClass.GetCustomSectionString("dxf_scale");
+            string directory_name = ConfigurationClass.GetCustomSectionString("directory_name");
+            ConfigurationClass.SetCustomSectionString("directory_name", "user");
             ConfigurationClass.SetCustomSectionString("edit_mode_on", "false");
             ConfigurationClass.SetCustomSectionString("dxf_scale", "1");
 
             Assert.Equal("true", stored);
             Assert.True(edit_mode);
             Assert.Equal(2.5f, float.Parse(scale));
+            Assert.Equal("none", directory_name);
+            Assert.NotNull(dxf_options);
         }
     }
 }

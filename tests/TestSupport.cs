@@ -37,8 +37,9 @@ namespace calsavan.Tests
                     else if (form.Visible && answered.Add(form))
                     {
                         // A window that the test does not answer is closed, so the test fails
-                        // rather than waits.
-                        if (answer != null) answer(form);
+                        // rather than waits. The answer runs after this tick, so that a message
+                        // box that it opens is closed by the next one.
+                        if (answer != null) form.BeginInvoke(answer, form);
                         else form.Close();
                     }
                 }
