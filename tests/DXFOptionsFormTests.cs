@@ -32,11 +32,6 @@ namespace calsavan.Tests
             Field<Control>(form, name).Text = text;
         }
 
-        private static void Click(DXFOptionsForm form, string name)
-        {
-            Field<Button>(form, name).PerformClick();
-        }
-
         /// <summary>
         /// Every stored node written out field by field, so two settings can be compared.
         /// </summary>
@@ -123,7 +118,7 @@ namespace calsavan.Tests
                 SetText(form, "CodeTextXOffsetTextBox", 1.5f.ToString());
                 SetText(form, "LocusStyleButton", "Courier New Bold");
                 Field<CheckBox>(form, "SCT4").Checked = !visible;
-                Click(form, "SaveChangesButton");
+                Dialogs.Click(form, "SaveChangesButton");
 
                 Assert.Equal("CHANGED_LAYER", DXFutils.GetNode("BNDElevationText").textLayerName);
                 Assert.Equal(1.5f, DXFutils.GetNode("CodeText").x_Offset);
@@ -149,14 +144,14 @@ namespace calsavan.Tests
                     Field<FileDialog>(form, "openFileDialog1").InitialDirectory = Path.GetTempPath();
                     SetText(form, "WL2", "ROUND_TRIP");
                     SetText(form, "UNK7", 3.25f.ToString());
-                    Click(form, "SaveXMLFileButton");
+                    Dialogs.Click(form, "SaveXMLFileButton");
                     Assert.True(File.Exists(file));
                     Dictionary<string, string> saved = Settings();
 
                     // Back to the defaults, then the saved file again.
-                    Click(form, "ReloadDefaultButton");
+                    Dialogs.Click(form, "ReloadDefaultButton");
                     Assert.NotEqual("ROUND_TRIP", Text(form, "WL2"));
-                    Click(form, "LoadXMLFileButton");
+                    Dialogs.Click(form, "LoadXMLFileButton");
 
                     Assert.Equal("ROUND_TRIP", Text(form, "WL2"));
                     Assert.Equal(3.25f.ToString(), Text(form, "UNK7"));
@@ -178,10 +173,10 @@ namespace calsavan.Tests
                 string layer = Text(form, "FLR2");
                 SetText(form, "FLR2", "NOT_THE_DEFAULT");
                 SetText(form, "PointNameLayerTextBox", "NOT_THE_DEFAULT");
-                Click(form, "SaveChangesButton");
+                Dialogs.Click(form, "SaveChangesButton");
                 Assert.Equal("NOT_THE_DEFAULT", DXFutils.GetNode("FLRShape").shapeLayerName);
 
-                Click(form, "ReloadDefaultButton");
+                Dialogs.Click(form, "ReloadDefaultButton");
 
                 Assert.Equal(layer, Text(form, "FLR2"));
                 Assert.Equal(DXFutils.GetNode("PointText").textLayerName, Text(form, "PointNameLayerTextBox"));

@@ -28,16 +28,11 @@ namespace calsavan.Tests
             EditScreen screen = new EditScreen();
             using (Dialogs dialogs = new Dialogs(form => { if (form != screen && answer != null) answer(form); }))
             {
-                screen.Shown += (s, e) => { act(screen); Click(screen, "Exit"); };
+                screen.Shown += (s, e) => { act(screen); Dialogs.Click(screen, "Exit"); };
                 screen.SetData(table, Path.Combine(Start.Folder(), "2012Q045.csv"), log.Add);
                 messages = dialogs.Messages;
             }
             return screen;
-        }
-
-        static void Click(Form form, string button)
-        {
-            ((Button)Dialogs.Get(form, button)).PerformClick();
         }
 
         static ComboBox Filter(EditScreen screen)
@@ -62,7 +57,7 @@ namespace calsavan.Tests
             Edit(Start.Table(Points), screen =>
             {
                 Filter(screen).Text = "Code = 'BND'";
-                Click(screen, "FilterButton");
+                Dialogs.Click(screen, "FilterButton");
                 by_button = Records(screen);
                 Filter(screen).Text = "Code LIKE 'PT%'";
                 Dialogs.Call(screen, "FilterComboBox_KeyPress", Filter(screen), new KeyPressEventArgs((char)13));
@@ -79,7 +74,7 @@ namespace calsavan.Tests
             Edit(Start.Table(Points), screen =>
             {
                 Filter(screen).Text = "Code = = 'BND'";
-                Click(screen, "FilterButton");
+                Dialogs.Click(screen, "FilterButton");
                 records = Records(screen);
             });
             Assert.StartsWith("Bad Filter Syntax", Assert.Single(messages));
@@ -107,7 +102,7 @@ namespace calsavan.Tests
         public void RemoveDupsKeepsTheFirstOfEachRow()
         {
             DataTable table = Start.Table(Points);
-            EditScreen edited = Edit(table, screen => Click(screen, "RemoveDupsButton"));
+            EditScreen edited = Edit(table, screen => Dialogs.Click(screen, "RemoveDupsButton"));
             Assert.Equal("3", Records(edited));
             Assert.Equal(3, table.Rows.Count);
         }
@@ -140,9 +135,9 @@ namespace calsavan.Tests
             object first = null;
             Edit(Start.Table(Points), screen =>
             {
-                Click(screen, "RemoveDupsButton");
+                Dialogs.Click(screen, "RemoveDupsButton");
                 Grid(screen).Rows[0].Cells["Code"].Value = "TOP";
-                Click(screen, "revert");
+                Dialogs.Click(screen, "revert");
                 records = Records(screen);
                 first = Grid(screen).Rows[0].Cells["Code"].Value;
             });
@@ -155,7 +150,7 @@ namespace calsavan.Tests
         {
             string more = Start.WriteFile(Start.Folder(), "2012Q047.csv", "201,1,2,3,TOP,", "202,1,2,3,FLR,");
             DataTable table = Start.Table(Points);
-            EditScreen edited = Edit(table, screen => Click(screen, "AddFileButton"), form => Dialogs.Choose(form, more));
+            EditScreen edited = Edit(table, screen => Dialogs.Click(screen, "AddFileButton"), form => Dialogs.Choose(form, more));
             Assert.Equal("6", Records(edited));
             Assert.Equal("2012/Q/047", table.Rows[5]["Locus"]);
             Assert.Contains("Added file " + more + " to table for editing" + Environment.NewLine, log);
@@ -168,10 +163,10 @@ namespace calsavan.Tests
             Edit(Start.Table(Points), screen =>
             {
                 Filter(screen).Text = "Code = 'PTTOP'";
-                Click(screen, "FilterButton");
-                Click(screen, "SaveExcelButton");
-                Click(screen, "SaveCSVButton");
-                Click(screen, "SaveDXFButton");
+                Dialogs.Click(screen, "FilterButton");
+                Dialogs.Click(screen, "SaveExcelButton");
+                Dialogs.Click(screen, "SaveCSVButton");
+                Dialogs.Click(screen, "SaveDXFButton");
             }, form => Dialogs.Choose(form, Path.Combine(folder, "2012Q048" + Path.GetExtension(((FileDialog)Dialogs.Get(form, "owner")).FileName))));
 
             Assert.Equal(new[] { "102,1001,2001,11,PTTOP,pit" }, File.ReadAllLines(Path.Combine(folder, "2012Q048.csv")));
@@ -216,7 +211,7 @@ namespace calsavan.Tests
             string help = null;
             Edit(Start.Table(Points), screen =>
             {
-                Click(screen, "FilterHelp");
+                Dialogs.Click(screen, "FilterHelp");
                 HelpForm form = Application.OpenForms.OfType<HelpForm>().Single();
                 help = form.Controls.OfType<RichTextBox>().Single().Text;
                 form.Close();
@@ -227,8 +222,8 @@ namespace calsavan.Tests
         [Fact]
         public void PrintSendsEveryRowToThePrinter()
         {
-            EditScreen edited = Edit(Start.Table(Points), screen => Click(screen, "PrintButton"),
-                form => ((Button)Dialogs.Get(Dialogs.Get(form, "owner"), "accept_button")).PerformClick());
+            EditScreen edited = Edit(Start.Table(Points), screen => Dialogs.Click(screen, "PrintButton"),
+                form => Dialogs.Click(Dialogs.Get(form, "owner"), "accept_button"));
             Assert.Empty(messages);
             Assert.Equal(4, Dialogs.Get(edited, "i"));
             Assert.Equal(1, Dialogs.Get(edited, "page_number"));

@@ -109,13 +109,13 @@ namespace calsavan.Tests
             {
                 ((TextBox)Dialogs.Get(form, "LocusTextBox")).Text = "2013/K/9";
                 ((CheckBox)Dialogs.Get(form, "ChangeFilenameCheckBox")).Checked = true;
-                ((Button)Dialogs.Get(form, "OKButton")).PerformClick();
+                Dialogs.Click(form, "OKButton");
             });
             Assert.Equal("2013K9", table.Rows[0]["Locus"]);
             Assert.EndsWith("\\2013K9.csv", path);
 
             Exception error = Assert.Throws<InvalidOperationException>(() => Read("survey.csv", new[] { "1,1,2,3" },
-                form => ((Button)Dialogs.Get(form, "CancelLocusButton")).PerformClick()));
+                form => Dialogs.Click(form, "CancelLocusButton")));
             Assert.StartsWith("Unable to get locus from Filename survey.csv", error.Message);
         }
 

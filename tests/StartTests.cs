@@ -33,7 +33,7 @@ namespace calsavan.Tests
             MainForm main = new MainForm();
             main.Show();
             using (new Dialogs(form => Dialogs.Choose(form, csv)))
-                ((Button)Dialogs.Get(main, "OpenFilesButton")).PerformClick();
+                Dialogs.Click(main, "OpenFilesButton");
             string log = ((TextBox)Dialogs.Get(main, "StatusTextBox")).Text;
             main.Close();
             ConfigurationClass.SetCustomSectionString("backup_directory_name", "user");
@@ -60,9 +60,9 @@ namespace calsavan.Tests
                 EditScreen screen = form as EditScreen;
                 if (screen == null) { Dialogs.Choose(form, csv); return; }
                 rows = ((DataGridView)Dialogs.Get(screen, "dataGridView1")).Rows.Count - 1;
-                ((Button)Dialogs.Get(screen, "Exit")).PerformClick();
+                Dialogs.Click(screen, "Exit");
             }))
-                ((Button)Dialogs.Get(main, "OpenFilesButton")).PerformClick();
+                Dialogs.Click(main, "OpenFilesButton");
             string log = ((TextBox)Dialogs.Get(main, "StatusTextBox")).Text;
             main.Close();
             ConfigurationClass.SetCustomSectionString("directory_name", "user");
@@ -83,13 +83,13 @@ namespace calsavan.Tests
                 if (!(form is OptionsForm)) return;
                 ((CheckBox)Dialogs.Get(form, "EditModeOn")).Checked = true;
                 ((NumericUpDown)Dialogs.Get(form, "DXF_scale_numericUpDown")).Value = 2.5m;
-                ((Button)Dialogs.Get(form, "no_working_directory_Button")).PerformClick();
-                ((Button)Dialogs.Get(form, "EditDXFOptionsButton")).PerformClick();
+                Dialogs.Click(form, "no_working_directory_Button");
+                Dialogs.Click(form, "EditDXFOptionsButton");
                 dxf_options = Application.OpenForms.OfType<DXFOptionsForm>().Single();
                 dxf_options.Close();
-                ((Button)Dialogs.Get(form, "exit")).PerformClick();
+                Dialogs.Click(form, "exit");
             }))
-                ((Button)Dialogs.Get(main, "OptionsButton")).PerformClick();
+                Dialogs.Click(main, "OptionsButton");
             bool edit_mode = ((CheckBox)Dialogs.Get(main, "EditModeCheckBox")).Checked;
             main.Close();
             string stored = ConfigurationClass.GetCustomSectionString("edit_mode_on");

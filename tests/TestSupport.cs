@@ -59,7 +59,12 @@ namespace calsavan.Tests
         {
             object owner = Get(dialog, "owner");
             ((ComboBox)Get(owner, "fileNameComboBox")).Text = fileName;
-            ((Button)Get(owner, "openSaveButton")).PerformClick();
+            Click(owner, "openSaveButton");
+        }
+
+        public static void Click(object o, string button)
+        {
+            ((Button)Get(o, button)).PerformClick();
         }
 
         public static object Get(object o, string name)
