@@ -184,6 +184,8 @@ namespace calsavan
 		private void deleteToolStripMenuItem_Click (object sender, System.EventArgs e)
 		{
 			// Removing a bound grid row deletes the matching row from the underlying table.
+			// An edit open on a deleted row is dropped first, so that it lands in no other row.
+			dataGridView1.CancelEdit ();
 			foreach (DataGridViewRow row in dataGridView1.SelectedRows) { 
 				((DataRowView)row.DataBoundItem).Delete ();
 			}

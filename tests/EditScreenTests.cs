@@ -120,7 +120,9 @@ namespace calsavan.Tests
                 ((ToolStripMenuItem)Dialogs.Get(screen, "insertToolStripMenuItem")).PerformClick();
                 after_insert = Records(screen);
                 grid.ClearSelection();
-                grid.Rows[2].Selected = true;
+                // An edit open on a deleted row, as Mono's right-click begins, goes with it.
+                grid.CurrentCell = grid.Rows[2].Cells["Point"];
+                grid.BeginEdit(false);
                 grid.Rows[3].Selected = true;
                 ((ToolStripMenuItem)Dialogs.Get(screen, "deleteToolStripMenuItem")).PerformClick();
             });
