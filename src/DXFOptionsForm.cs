@@ -531,12 +531,11 @@ namespace calsavan
                 string colorName = color.Name;
                 Button button = (Button)sender;
                 // BackColor gives the user a swatch of the choice, and Text carries the colour
-                // name that the loaders read back through Color.FromName.
+                // name that the loaders read back through DXFutils.GetColorFromName.
                 button.BackColor = color;
                 // For a named colour such as Red, Name is "Red" and reads back unchanged. For a
                 // colour picked from the spectrum, Name is the ARGB hex string, for example
-                // "ff1e90c8". Color.FromName does not recognise that string as a known colour
-                // name, so it does not give the same colour back.
+                // "ff1e90c8", which GetColorFromName reads back as the same colour.
                 button.Text = color.Name;
             }
         }
@@ -564,8 +563,8 @@ namespace calsavan
                     fontName += " Italic";
                 // The display font is always 7 points, whatever size the user picked. That size is
                 // only for showing the choice on the button; the text size is taken from its own
-                // box on each tab.
-                Font displayFont = new Font(fontName, 7, font.Style);
+                // box on each tab. The family is the font's own name, without the style words.
+                Font displayFont = new Font(font.Name, 7, font.Style);
                 Button button = (Button)sender;
                 // Setting Text raises TextChanged before the next line runs. Because Font is
                 // assigned afterwards, the display font built here is the one left on the button.
@@ -584,10 +583,10 @@ namespace calsavan
         {
             Button button = (Button)sender;
             string buttonText = button.Text;
-            // Bold replaces the current style rather than adding to it. It has to come before the
-            // Italic step, so that a name with both words ends up bold and italic.
-            if (buttonText.Contains("Bold"))
-                button.Font = new System.Drawing.Font(button.Font, FontStyle.Bold);
+            // Bold or plain replaces the current style rather than adding to it, so a style left
+            // from earlier text is cleared. It has to come before the Italic step, so that a name
+            // with both words ends up bold and italic.
+            button.Font = new System.Drawing.Font(button.Font, buttonText.Contains("Bold") ? FontStyle.Bold : FontStyle.Regular);
             // Italic is combined with the existing style using OR, so a Bold set just above
             // survives.
             if (buttonText.Contains("Italic"))
@@ -603,8 +602,8 @@ namespace calsavan
         {
             DXFutils.NodeStruct node = DXFutils.GetNode("CodeText");
             // The background is rebuilt from the stored colour name. For a name it does not know,
-            // Color.FromName returns a colour whose ARGB value is zero.
-            this.CodeTextColorButton.BackColor = Color.FromName(node.textLayerColor);
+            // DXFutils.GetColorFromName returns a colour whose ARGB value is zero.
+            this.CodeTextColorButton.BackColor = DXFutils.GetColorFromName(node.textLayerColor);
             this.CodeTextColorButton.Text = node.textLayerColor;
             // Assigning the style string raises StyleButton_TextChanged if that handler is wired
             // to this button, which sets bold and italic on the button's current font.
@@ -633,9 +632,9 @@ namespace calsavan
         private void InitializeLocusTab()
         {
             DXFutils.NodeStruct node = DXFutils.GetNode("LocusText");
-            // A colour name that Color.FromName does not know gives a zero colour, as on the code
+            // A colour name that GetColorFromName does not know gives a zero colour, as on the code
             // text tab.
-            this.LocusColorButton.BackColor = Color.FromName(node.textLayerColor);
+            this.LocusColorButton.BackColor = DXFutils.GetColorFromName(node.textLayerColor);
             this.LocusColorButton.Text = node.textLayerColor;
             this.LocusStyleButton.Text = node.textStyle;
             // Numeric values are formatted in the current culture, as on the code text tab.
@@ -658,9 +657,9 @@ namespace calsavan
         private void InitializePointTab()
         {
             DXFutils.NodeStruct node = DXFutils.GetNode("TSPoint");
-            // Color.FromName gives a zero colour for a name it does not know, as on the other
+            // GetColorFromName gives a zero colour for a name it does not know, as on the other
             // tabs.
-            this.PointColorButton.BackColor = Color.FromName(node.textLayerColor);
+            this.PointColorButton.BackColor = DXFutils.GetColorFromName(node.textLayerColor);
             this.PointColorButton.Text = node.textLayerColor;
             this.PointLayerTextBox.Text = node.textLayerName;
             this.PointLayerIsVisibleCheckBox.Checked = node.textLayerIsVisible;

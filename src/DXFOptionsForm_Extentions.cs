@@ -12,10 +12,10 @@ namespace calsavan
         private void InitializePointNameTab()
         {
             var pd = DXFutils.GetNode("PointText");
-            // Color.FromName does not throw on an unknown name. It returns a colour that is not a
+            // GetColorFromName does not throw on an unknown name. It returns a colour that is not a
             // known colour and has all ARGB components zero, so the button shows no usable colour
             // while its Text still holds the stored name.
-            PointNameColorButton.BackColor = System.Drawing.Color.FromName(pd.textLayerColor);
+            PointNameColorButton.BackColor = DXFutils.GetColorFromName(pd.textLayerColor);
             // The name is kept in Text because that, not BackColor, is what the save path writes
             // back.
             PointNameColorButton.Text = pd.textLayerColor;
@@ -39,7 +39,7 @@ namespace calsavan
         {
             // Same layout as the point name tab, read from the "CoodText" node.
             var cod = DXFutils.GetNode("CoodText");
-            CoodsColorButton.BackColor = System.Drawing.Color.FromName(cod.textLayerColor);
+            CoodsColorButton.BackColor = DXFutils.GetColorFromName(cod.textLayerColor);
             CoodsColorButton.Text = cod.textLayerColor;
             CoodsStyleButton.Text = cod.textStyle;
             CoodsTextSizeTextBox.Text = cod.fontSize.ToString();
@@ -71,12 +71,12 @@ namespace calsavan
             AR2.Text = shape.shapeLayerName;
             // The shape colour goes through the same name lookup as the text colour. An unknown
             // name leaves a zero colour on the button but keeps the name in Text.
-            AR3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); AR3.Text = shape.shapeColor;
+            AR3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); AR3.Text = shape.shapeColor;
             AR4.Checked = shape.shapeLayerIsVisible;
             AR5.Text = shape.shapeSize.ToString();
             AR6.Text = elevText.textStyle;
             AR7.Text = elevText.fontSize.ToString();
-            AR8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); AR8.Text = elevText.textLayerColor;
+            AR8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); AR8.Text = elevText.textLayerColor;
             AR10.Text = elevText.textLayerName;
             AR11.Checked = elevText.textLayerIsVisible;
             AR12.Text = elevText.textAlignment.ToString();
@@ -93,12 +93,12 @@ namespace calsavan
 
             FL1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); FL1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             FL2.Text = shape.shapeLayerName;
-            FL3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); FL3.Text = shape.shapeColor;
+            FL3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); FL3.Text = shape.shapeColor;
             FL4.Checked = shape.shapeLayerIsVisible;
             FL5.Text = shape.shapeSize.ToString();
             FL6.Text = elevText.textStyle;
             FL7.Text = elevText.fontSize.ToString();
-            FL8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); FL8.Text = elevText.textLayerColor;
+            FL8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); FL8.Text = elevText.textLayerColor;
             FL10.Text = elevText.textLayerName;
             FL11.Checked = elevText.textLayerIsVisible;
             FL12.Text = elevText.textAlignment.ToString();
@@ -113,12 +113,12 @@ namespace calsavan
 
             LB1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); LB1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             LB2.Text = shape.shapeLayerName;
-            LB3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); LB3.Text = shape.shapeColor;
+            LB3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); LB3.Text = shape.shapeColor;
             LB4.Checked = shape.shapeLayerIsVisible;
             LB5.Text = shape.shapeSize.ToString();
             LB6.Text = elevText.textStyle;
             LB7.Text = elevText.fontSize.ToString();
-            LB8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); LB8.Text = elevText.textLayerColor;
+            LB8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); LB8.Text = elevText.textLayerColor;
             LB10.Text = elevText.textLayerName;
             LB11.Checked = elevText.textLayerIsVisible;
             LB12.Text = elevText.textAlignment.ToString();
@@ -133,12 +133,12 @@ namespace calsavan
 
             VS1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); VS1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             VS2.Text = shape.shapeLayerName;
-            VS3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); VS3.Text = shape.shapeColor;
+            VS3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); VS3.Text = shape.shapeColor;
             VS4.Checked = shape.shapeLayerIsVisible;
             VS5.Text = shape.shapeSize.ToString();
             VS6.Text = elevText.textStyle;
             VS7.Text = elevText.fontSize.ToString();
-            VS8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); VS8.Text = elevText.textLayerColor;
+            VS8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); VS8.Text = elevText.textLayerColor;
             VS10.Text = elevText.textLayerName;
             VS11.Checked = elevText.textLayerIsVisible;
             VS12.Text = elevText.textAlignment.ToString();
@@ -160,12 +160,12 @@ namespace calsavan
             // A fresh list per combo keeps this selection independent of the other shape combos.
             BND1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); BND1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             BND2.Text = shape.shapeLayerName;
-            BND3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); BND3.Text = shape.shapeColor;
+            BND3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); BND3.Text = shape.shapeColor;
             BND4.Checked = shape.shapeLayerIsVisible;
             BND5.Text = shape.shapeSize.ToString();
             BND6.Text = elevText.textStyle;
             BND7.Text = elevText.fontSize.ToString();
-            BND8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); BND8.Text = elevText.textLayerColor;
+            BND8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); BND8.Text = elevText.textLayerColor;
             BND10.Text = elevText.textLayerName;
             BND11.Checked = elevText.textLayerIsVisible;
             BND12.Text = elevText.textAlignment.ToString();
@@ -181,12 +181,12 @@ namespace calsavan
 
             BOT1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); BOT1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             BOT2.Text = shape.shapeLayerName;
-            BOT3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); BOT3.Text = shape.shapeColor;
+            BOT3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); BOT3.Text = shape.shapeColor;
             BOT4.Checked = shape.shapeLayerIsVisible;
             BOT5.Text = shape.shapeSize.ToString();
             BOT6.Text = elevText.textStyle;
             BOT7.Text = elevText.fontSize.ToString();
-            BOT8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); BOT8.Text = elevText.textLayerColor;
+            BOT8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); BOT8.Text = elevText.textLayerColor;
             BOT10.Text = elevText.textLayerName;
             BOT11.Checked = elevText.textLayerIsVisible;
             BOT12.Text = elevText.textAlignment.ToString();
@@ -202,12 +202,12 @@ namespace calsavan
 
             TOP1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); TOP1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             TOP2.Text = shape.shapeLayerName;
-            TOP3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); TOP3.Text = shape.shapeColor;
+            TOP3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); TOP3.Text = shape.shapeColor;
             TOP4.Checked = shape.shapeLayerIsVisible;
             TOP5.Text = shape.shapeSize.ToString();
             TOP6.Text = elevText.textStyle;
             TOP7.Text = elevText.fontSize.ToString();
-            TOP8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); TOP8.Text = elevText.textLayerColor;
+            TOP8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); TOP8.Text = elevText.textLayerColor;
             TOP10.Text = elevText.textLayerName;
             TOP11.Checked = elevText.textLayerIsVisible;
             TOP12.Text = elevText.textAlignment.ToString();
@@ -223,12 +223,12 @@ namespace calsavan
 
             FLR1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); FLR1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             FLR2.Text = shape.shapeLayerName;
-            FLR3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); FLR3.Text = shape.shapeColor;
+            FLR3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); FLR3.Text = shape.shapeColor;
             FLR4.Checked = shape.shapeLayerIsVisible;
             FLR5.Text = shape.shapeSize.ToString();
             FLR6.Text = elevText.textStyle;
             FLR7.Text = elevText.fontSize.ToString();
-            FLR8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); FLR8.Text = elevText.textLayerColor;
+            FLR8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); FLR8.Text = elevText.textLayerColor;
             FLR10.Text = elevText.textLayerName;
             FLR11.Checked = elevText.textLayerIsVisible;
             FLR12.Text = elevText.textAlignment.ToString();
@@ -249,12 +249,12 @@ namespace calsavan
 
             PT1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); PT1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             PT2.Text = shape.shapeLayerName;
-            PT3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); PT3.Text = shape.shapeColor;
+            PT3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); PT3.Text = shape.shapeColor;
             PT4.Checked = shape.shapeLayerIsVisible;
             PT5.Text = shape.shapeSize.ToString();
             PT6.Text = elevText.textStyle;
             PT7.Text = elevText.fontSize.ToString();
-            PT8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); PT8.Text = elevText.textLayerColor;
+            PT8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); PT8.Text = elevText.textLayerColor;
             PT10.Text = elevText.textLayerName;
             PT11.Checked = elevText.textLayerIsVisible;
             PT12.Text = elevText.textAlignment.ToString();
@@ -270,12 +270,12 @@ namespace calsavan
 
             PTTOP1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); PTTOP1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             PTTOP2.Text = shape.shapeLayerName;
-            PTTOP3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); PTTOP3.Text = shape.shapeColor;
+            PTTOP3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); PTTOP3.Text = shape.shapeColor;
             PTTOP4.Checked = shape.shapeLayerIsVisible;
             PTTOP5.Text = shape.shapeSize.ToString();
             PTTOP6.Text = elevText.textStyle;
             PTTOP7.Text = elevText.fontSize.ToString();
-            PTTOP8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); PTTOP8.Text = elevText.textLayerColor;
+            PTTOP8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); PTTOP8.Text = elevText.textLayerColor;
             PTTOP10.Text = elevText.textLayerName;
             PTTOP11.Checked = elevText.textLayerIsVisible;
             PTTOP12.Text = elevText.textAlignment.ToString();
@@ -291,12 +291,12 @@ namespace calsavan
 
             PTBOT1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); PTBOT1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             PTBOT2.Text = shape.shapeLayerName;
-            PTBOT3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); PTBOT3.Text = shape.shapeColor;
+            PTBOT3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); PTBOT3.Text = shape.shapeColor;
             PTBOT4.Checked = shape.shapeLayerIsVisible;
             PTBOT5.Text = shape.shapeSize.ToString();
             PTBOT6.Text = elevText.textStyle;
             PTBOT7.Text = elevText.fontSize.ToString();
-            PTBOT8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); PTBOT8.Text = elevText.textLayerColor;
+            PTBOT8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); PTBOT8.Text = elevText.textLayerColor;
             PTBOT10.Text = elevText.textLayerName;
             PTBOT11.Checked = elevText.textLayerIsVisible;
             PTBOT12.Text = elevText.textAlignment.ToString();
@@ -318,12 +318,12 @@ namespace calsavan
 
             WL1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); WL1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             WL2.Text = shape.shapeLayerName;
-            WL3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); WL3.Text = shape.shapeColor;
+            WL3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); WL3.Text = shape.shapeColor;
             WL4.Checked = shape.shapeLayerIsVisible;
             WL5.Text = shape.shapeSize.ToString();
             WL6.Text = elevText.textStyle;
             WL7.Text = elevText.fontSize.ToString();
-            WL8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); WL8.Text = elevText.textLayerColor;
+            WL8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); WL8.Text = elevText.textLayerColor;
             WL10.Text = elevText.textLayerName;
             WL11.Checked = elevText.textLayerIsVisible;
             WL12.Text = elevText.textAlignment.ToString();
@@ -339,12 +339,12 @@ namespace calsavan
 
             WLTOP1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); WLTOP1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             WLTOP2.Text = shape.shapeLayerName;
-            WLTOP3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); WLTOP3.Text = shape.shapeColor;
+            WLTOP3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); WLTOP3.Text = shape.shapeColor;
             WLTOP4.Checked = shape.shapeLayerIsVisible;
             WLTOP5.Text = shape.shapeSize.ToString();
             WLTOP6.Text = elevText.textStyle;
             WLTOP7.Text = elevText.fontSize.ToString();
-            WLTOP8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); WLTOP8.Text = elevText.textLayerColor;
+            WLTOP8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); WLTOP8.Text = elevText.textLayerColor;
             WLTOP10.Text = elevText.textLayerName;
             WLTOP11.Checked = elevText.textLayerIsVisible;
             WLTOP12.Text = elevText.textAlignment.ToString();
@@ -360,12 +360,12 @@ namespace calsavan
 
             WLBOT1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); WLBOT1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             WLBOT2.Text = shape.shapeLayerName;
-            WLBOT3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); WLBOT3.Text = shape.shapeColor;
+            WLBOT3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); WLBOT3.Text = shape.shapeColor;
             WLBOT4.Checked = shape.shapeLayerIsVisible;
             WLBOT5.Text = shape.shapeSize.ToString();
             WLBOT6.Text = elevText.textStyle;
             WLBOT7.Text = elevText.fontSize.ToString();
-            WLBOT8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); WLBOT8.Text = elevText.textLayerColor;
+            WLBOT8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); WLBOT8.Text = elevText.textLayerColor;
             WLBOT10.Text = elevText.textLayerName;
             WLBOT11.Checked = elevText.textLayerIsVisible;
             WLBOT12.Text = elevText.textAlignment.ToString();
@@ -387,12 +387,12 @@ namespace calsavan
 
             SCT1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); SCT1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             SCT2.Text = shape.shapeLayerName;
-            SCT3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); SCT3.Text = shape.shapeColor;
+            SCT3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); SCT3.Text = shape.shapeColor;
             SCT4.Checked = shape.shapeLayerIsVisible;
             SCT5.Text = shape.shapeSize.ToString();
             SCT6.Text = elevText.textStyle;
             SCT7.Text = elevText.fontSize.ToString();
-            SCT8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); SCT8.Text = elevText.textLayerColor;
+            SCT8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); SCT8.Text = elevText.textLayerColor;
             SCT10.Text = elevText.textLayerName;
             SCT11.Checked = elevText.textLayerIsVisible;
             SCT12.Text = elevText.textAlignment.ToString();
@@ -408,12 +408,12 @@ namespace calsavan
 
             MSC1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); MSC1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             MSC2.Text = shape.shapeLayerName;
-            MSC3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); MSC3.Text = shape.shapeColor;
+            MSC3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); MSC3.Text = shape.shapeColor;
             MSC4.Checked = shape.shapeLayerIsVisible;
             MSC5.Text = shape.shapeSize.ToString();
             MSC6.Text = elevText.textStyle;
             MSC7.Text = elevText.fontSize.ToString();
-            MSC8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); MSC8.Text = elevText.textLayerColor;
+            MSC8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); MSC8.Text = elevText.textLayerColor;
             MSC10.Text = elevText.textLayerName;
             MSC11.Checked = elevText.textLayerIsVisible;
             MSC12.Text = elevText.textAlignment.ToString();
@@ -431,12 +431,12 @@ namespace calsavan
             // "UNKElevationText".
             UNK1.DataSource = new System.Collections.Generic.List<string>(DXFutils.FindShapes); UNK1.Text = DXFutils.GetShapeNameFromDel(shape.shapeType);
             UNK2.Text = shape.shapeLayerName;
-            UNK3.BackColor = System.Drawing.Color.FromName(shape.shapeColor); UNK3.Text = shape.shapeColor;
+            UNK3.BackColor = DXFutils.GetColorFromName(shape.shapeColor); UNK3.Text = shape.shapeColor;
             UNK4.Checked = shape.shapeLayerIsVisible;
             UNK5.Text = shape.shapeSize.ToString();
             UNK6.Text = elevText.textStyle;
             UNK7.Text = elevText.fontSize.ToString();
-            UNK8.BackColor = System.Drawing.Color.FromName(elevText.textLayerColor); UNK8.Text = elevText.textLayerColor;
+            UNK8.BackColor = DXFutils.GetColorFromName(elevText.textLayerColor); UNK8.Text = elevText.textLayerColor;
             UNK10.Text = elevText.textLayerName;
             UNK11.Checked = elevText.textLayerIsVisible;
             UNK12.Text = elevText.textAlignment.ToString();

@@ -183,11 +183,12 @@ namespace calsavan
 
 		private void deleteToolStripMenuItem_Click (object sender, System.EventArgs e)
 		{
-			// Removing a bound grid row deletes the matching row from the underlying table.
+			// Removing a bound grid row deletes the matching row from the underlying table; the
+			// new-row line holds no table row, so it stays.
 			// An edit open on a deleted row is dropped first, so that it lands in no other row.
 			dataGridView1.CancelEdit ();
 			foreach (DataGridViewRow row in dataGridView1.SelectedRows) { 
-				((DataRowView)row.DataBoundItem).Delete ();
+				if (!row.IsNewRow) ((DataRowView)row.DataBoundItem).Delete ();
 			}
 			NumberOfRecordsBox.Text = (dataGridView1.Rows.Count-1).ToString();
 		}
@@ -451,6 +452,7 @@ namespace calsavan
 
 			drawHeaders(stf,e);
 			drawRows(stf,e);
+			mypen.Dispose();
 
 		}
 
@@ -651,8 +653,9 @@ namespace calsavan
             }
 
             // Removal happens after the scan, because removing rows while enumerating
-            // dataGridView1.Rows would change the collection being iterated.
-            foreach (DataGridViewRow row in remove) ((DataRowView)row.DataBoundItem).Delete();
+            // dataGridView1.Rows would change the collection being iterated. The new-row line
+            // matches a blank row but holds no table row, so it stays.
+            foreach (DataGridViewRow row in remove) if (!row.IsNewRow) ((DataRowView)row.DataBoundItem).Delete();
 
 			NumberOfRecordsBox.Text = (dataGridView1.Rows.Count-1).ToString ();	
 		}

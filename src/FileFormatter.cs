@@ -160,8 +160,8 @@ namespace calsavan
                 }
                 else
                 {
-                    // With an int column, assigning a non-integer string such as "12.5" throws
-                    // when the row field is set. IsNumeric lets such values through.
+                    // With an int column, only rows whose point name parses as an int are added, so
+                    // a non-integer such as "12.5" is listed as refused rather than thrown on.
                     newTable.Columns.Add("Point", typeof(int));
                 }
                 newTable.Columns.Add("X (Easting)", typeof(double));
@@ -193,15 +193,16 @@ namespace calsavan
             foreach (string[] point in points)
             {
                 line_num++;
-                // The configuration file is read again on every row. Rows that are not numeric are
+                // The configuration file is read again on every row. Rows that are not integers are
                 // only counted, not added, unless string points are enabled.
-                if (ConfigurationClass.GetCustomSectionString("string_points").Equals("true") || IsNumeric(point[0]))  // Allow formatting string point Names
+                if (ConfigurationClass.GetCustomSectionString("string_points").Equals("true") || int.TryParse(point[0], out _))  // Allow formatting string point Names
                 {
                     geometry_row = newTable.NewRow();
-                    // CSV and TXT rows need at least point, east, north and elevation. JXL and XML
-                    // rows are always 7 long, so that check cannot fail for them. An XLS row is 8
-                    // long.
-                    if (point.Count() < 4 || (point.Count() < 5 && (input_file_type == FileType.jxl || input_file_type == FileType.xml)))
+                    // CSV and TXT rows need at least point, east, north and elevation, each of the
+                    // three a number. JXL and XML rows are always 7 long, so the length check cannot
+                    // fail for them. An XLS row is 8 long.
+                    if (point.Count() < 4 || (point.Count() < 5 && (input_file_type == FileType.jxl || input_file_type == FileType.xml))
+                        || !IsNumeric(point[1]) || !IsNumeric(point[2]) || !IsNumeric(point[3]))
                     {
                         MessageBox.Show("Malformed TS Record at line: " + line_num + " In file: " + Path.GetFileName(path));
                         continue;
@@ -221,9 +222,8 @@ namespace calsavan
                             file_creation_time.ToShortTimeString());
                     }
 
-                    // CSV values are strings and are converted to double by the column. A
-                    // non-numeric coordinate throws ArgumentException here, which is not caught by
-                    // the callers.
+                    // CSV values are strings and are converted to double by the column. IsNumeric
+                    // parses them as the column does, so a row that reaches here converts.
                     geometry_row["X (Easting)"] = point[1];
                     geometry_row["Y (Northing)"] = point[2];
                     geometry_row["Z (Elevation)"] = point[3];
@@ -319,15 +319,14 @@ namespace calsavan
             
             List<string[]> data = new List<string[]>();
             // Checked only after the whole file has been read. A file without the Leica
-            // Application header throws at the end, and the catch below still returns the points
-            // already collected.
+            // Application header gives no points, and the catch below shows why.
             bool validFile = false;  // used to validate that the file is in a correct LandXML format...readable at least
             bool validPoint = false;
+            // The reader is closed in the finally below, so the file is not left open.
+            XmlTextReader xmlReader = null;
             try
             {
-                // The reader is never disposed, so the file handle stays open until garbage
-                // collection.
-                XmlTextReader xmlReader = new XmlTextReader(path);
+                xmlReader = new XmlTextReader(path);
                 // Setting the resolver to null stops external DTDs and entities from being
                 // fetched.
                 xmlReader.XmlResolver = null;
@@ -466,12 +465,17 @@ namespace calsavan
                 if (!validFile)
                 {  // Not an acceptable XML file format for the calsavan...
                    // LandXML...but not TS/GX...
+                    data.Clear();
                     throw new System.Exception("XML file is not in Leica LandXML format");
                 }
             }
             catch (System.Exception e)
             { // catching any errors from Xml
                 MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                if (xmlReader != null) xmlReader.Close();
             }
             return data;
         }
@@ -626,7 +630,7 @@ namespace calsavan
                     result = false;
                 }
                 // #WORKLINE
-                if (result && string.Compare(fname.Substring(index, 2), "WL") == 0)
+                if (result && string.Compare(fname, index, "WL", 0, 2) == 0)
                 {
                     locus = locus + "WL";
                     index += 2;
@@ -685,7 +689,7 @@ namespace calsavan
                     result = false;
                 }
                 // #WORKLINE
-                if (result && string.Compare(lname.Substring(index, 2), "WL") == 0)
+                if (result && string.Compare(lname, index, "WL", 0, 2) == 0)
                 {
                     index += 2;
                 }
@@ -747,9 +751,10 @@ namespace calsavan
             Dictionary<string, string> id_time_table = new Dictionary<string, string>();
 
             bool validFile = false;
+            XmlTextReader xmlReader = null;
             try
             {
-                XmlTextReader xmlReader = new XmlTextReader(path);
+                xmlReader = new XmlTextReader(path);
                 xmlReader.XmlResolver = null;
                 while (xmlReader.Read())
                 {
@@ -833,12 +838,17 @@ namespace calsavan
                 }
                 if (!validFile)
                 {    // An invalid TGO XML File..
+                    data.Clear();
                     throw new System.Exception("JXL file is not in Trimble JXL format");
                 }
             }
             catch (System.Exception e)
             { // catching any errors from Xml Processing
                 MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                if (xmlReader != null) xmlReader.Close();
             }
             return data;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -134,7 +135,10 @@ namespace calsavan.Tests
         [Fact]
         public void SaveXmlThenLoadXmlGivesTheSameSettings()
         {
-            string file = Path.Combine(Path.GetTempPath(), "dxfoptions-" + Guid.NewGuid().ToString("N") + ".xml");
+            // A name with a space, starting with a digit, is no XML name as it stands.
+            string file = Path.Combine(Path.GetTempPath(), "1 dxfoptions-" + Guid.NewGuid().ToString("N") + ".xml");
+            // A colour picked from the spectrum is stored under its ARGB hex name.
+            Color picked = Color.FromArgb(0x1e, 0x90, 0xc8);
             try
             {
                 WithForm((form, dialogs) =>
@@ -144,6 +148,7 @@ namespace calsavan.Tests
                     Field<FileDialog>(form, "openFileDialog1").InitialDirectory = Path.GetTempPath();
                     SetText(form, "WL2", "ROUND_TRIP");
                     SetText(form, "UNK7", 3.25f.ToString());
+                    SetText(form, "CodeTextColorButton", picked.Name);
                     Dialogs.Click(form, "SaveXMLFileButton");
                     Assert.True(File.Exists(file));
                     Dictionary<string, string> saved = Settings();
@@ -155,6 +160,7 @@ namespace calsavan.Tests
 
                     Assert.Equal("ROUND_TRIP", Text(form, "WL2"));
                     Assert.Equal(3.25f.ToString(), Text(form, "UNK7"));
+                    Assert.Equal(picked.ToArgb(), Field<Button>(form, "CodeTextColorButton").BackColor.ToArgb());
                     Assert.Equal(saved, Settings());
                 }, dialog => Dialogs.Choose(dialog, file));
             }

@@ -105,6 +105,18 @@ namespace calsavan.Tests
             EditScreen edited = Edit(table, screen => Dialogs.Click(screen, "RemoveDupsButton"));
             Assert.Equal("3", Records(edited));
             Assert.Equal(3, table.Rows.Count);
+
+            // A blank inserted row is kept, though the grid's new-row line is blank too.
+            table = Start.Table(Points);
+            edited = Edit(table, screen =>
+            {
+                Grid(screen).Rows[0].Selected = true;
+                ((ToolStripMenuItem)Dialogs.Get(screen, "insertToolStripMenuItem")).PerformClick();
+                Dialogs.Click(screen, "RemoveDupsButton");
+            });
+            Assert.Empty(messages);
+            Assert.Equal("4", Records(edited));
+            Assert.Equal(new object[] { 101, DBNull.Value, 102, 103 }, table.Rows.Cast<DataRow>().Select(r => r["Point"]));
         }
 
         [Fact]

@@ -62,13 +62,14 @@ namespace calsavan.Tests
                 "    <Feature code=\"pointCode\"><Property label=\"Attribute1\" value=\"north\"/><Property label=\"Attribute2\" value=\"wall\"/></Feature>",
                 "    <CgPoint name=\"202\" oID=\"202\" role=\"design\" code=\"BND\">1 2 3</CgPoint>",
                 "    <CgPoint name=\"203\" oID=\"9\" role=\"measured\" code=\"BND\">1 2 3</CgPoint>",
-                "    <CgPoint name=\"204\" oID=\"204\" role=\"control point\" timeStamp=\"2012-06-01T11:00:00\" code=\"PT\">2 1</CgPoint>",
+                "    <CgPoint name=\"204\" oID=\"204\" role=\"control point\" code=\"PT\">2 1</CgPoint>",
                 "  </CgPoints>",
                 "</LandXML>" });
             Assert.Equal(2, table.Rows.Count);
             Assert.Equal(new object[] { "2012/Q/045", 201, 1000.5, 2000.25, 10.75, "BND", "north wall " }, Row(table, 0));
             Assert.Equal(new DateTime(2012, 6, 1, 10, 20, 0), table.Rows[0]["Date"]);
             Assert.Equal(new object[] { "2012/Q/045", 204, 1.0, 2.0, 0.0, "PT", DBNull.Value }, Row(table, 1));
+            Assert.Equal(DBNull.Value, table.Rows[1]["Date"]);
         }
 
         [Fact]
@@ -122,7 +123,7 @@ namespace calsavan.Tests
         [Fact]
         public void OptionsForLocusAndPointNames()
         {
-            string[] lines = { "A1,1,2,3,BND,12Q45 wall", "7,1,2,3,BND,nothing" };
+            string[] lines = { "A1,1,2,3,BND,12Q45 wall", "7,1,2,3,BND,nothing", "12.5,1,2,3,BND," };
             DataTable strict = Read("2012Q045.csv", lines);
             List<string> refused = messages;
             ConfigurationClass.SetCustomSectionString("any_locus_name", "true");
@@ -138,9 +139,9 @@ namespace calsavan.Tests
             }
 
             Assert.Equal(7, Assert.Single(strict.Rows.Cast<DataRow>())["Point"]);
-            Assert.StartsWith("Non Integer Point Names at line/s: 1" + Environment.NewLine, Assert.Single(refused));
-            Assert.Equal(new object[] { "A1", "7" }, loose.Rows.Cast<DataRow>().Select(r => r["Point"]));
-            Assert.Equal(new object[] { "12Q45", "survey" }, loose.Rows.Cast<DataRow>().Select(r => r["Locus"]));
+            Assert.StartsWith("Non Integer Point Names at line/s: 1 3" + Environment.NewLine, Assert.Single(refused));
+            Assert.Equal(new object[] { "A1", "7", "12.5" }, loose.Rows.Cast<DataRow>().Select(r => r["Point"]));
+            Assert.Equal(new object[] { "12Q45", "survey", "survey" }, loose.Rows.Cast<DataRow>().Select(r => r["Locus"]));
         }
 
         [Fact]
@@ -154,9 +155,10 @@ namespace calsavan.Tests
         [Fact]
         public void RefusedFiles()
         {
-            DataTable malformed = Read("2012Q045.csv", new[] { "1,1,2", "2,1,2,3" });
+            DataTable malformed = Read("2012Q045.csv", new[] { "1,1,2", "2,1,2,3", "3,1,north,3" });
             Assert.Equal(1, malformed.Rows.Count);
-            Assert.Equal("Malformed TS Record at line: 1 In file: 2012Q045.csv", Assert.Single(messages));
+            Assert.Equal(new[] { "Malformed TS Record at line: 1 In file: 2012Q045.csv",
+                "Malformed TS Record at line: 3 In file: 2012Q045.csv" }, messages);
 
             Assert.Throws<InvalidOperationException>(() => Read("2012Q045.dat", new[] { "1,1,2,3" }));
             Assert.Equal("Unknown File Type, not csv, xml or jxl", Assert.Single(messages));
@@ -164,7 +166,8 @@ namespace calsavan.Tests
             Exception empty = Assert.Throws<InvalidOperationException>(() => Read("2012Q045.csv", new string[0]));
             Assert.StartsWith("Error reading ", empty.Message);
 
-            Read("2012Q045.xml", new[] { "<LandXML><CgPoint name=\"1\" oID=\"1\" role=\"measured\">1 2 3</CgPoint></LandXML>" });
+            Assert.Throws<InvalidOperationException>(() =>
+                Read("2012Q045.xml", new[] { "<LandXML><CgPoint name=\"1\" oID=\"1\" role=\"measured\">1 2 3</CgPoint></LandXML>" }));
             Assert.Equal("XML file is not in Leica LandXML format", Assert.Single(messages));
         }
     }

@@ -60,7 +60,7 @@ namespace calsavan.DXFModels
         }
 
         /// <summary>
-        /// Each child of the root becomes one dictionary entry named after the element; a later
+        /// Each child element of the root becomes one dictionary entry named after it; a later
         /// element with the same name replaces an earlier one. Children that are missing keep their
         /// default value, such as 0, null or false.
         /// </summary>
@@ -72,11 +72,11 @@ namespace calsavan.DXFModels
                 
                 xmlDoc.Load(xmlfilename);
                 string parentNodeString = "";
-                foreach (XmlNode parentNode in xmlDoc.DocumentElement.ChildNodes)
+                foreach (XmlNode parentNode in xmlDoc.DocumentElement.SelectNodes("*"))
                 {
                     parentNodeString = parentNode.Name;
                     NodeStruct node = new NodeStruct();
-                    foreach (XmlNode childNode in parentNode)
+                    foreach (XmlNode childNode in parentNode.SelectNodes("*"))
                     {
                         string elementName = childNode.Name;
                         switch (childNode.Name)
@@ -153,7 +153,7 @@ namespace calsavan.DXFModels
 
         /// <summary>
         /// Writes the dictionary back in the layout ReadDXFXML expects; the root element is named
-        /// after the file name without its extension.
+        /// after the file name without its extension, encoded where it is no valid XML name.
         /// </summary>
         public static void WriteDXFXML(string filename)
         {
@@ -163,7 +163,7 @@ namespace calsavan.DXFModels
             using (XmlWriter xmlWriter = XmlWriter.Create(filename, xmlWriterSettings))
             {                
                 xmlWriter.WriteStartDocument();
-                xmlWriter.WriteStartElement(System.IO.Path.GetFileNameWithoutExtension(filename));
+                xmlWriter.WriteStartElement(XmlConvert.EncodeLocalName(System.IO.Path.GetFileNameWithoutExtension(filename)));
                 foreach (var entry in dict)
                 {
                     var str = entry.Key;
@@ -282,6 +282,20 @@ namespace calsavan.DXFModels
                 case "BottomRight":   return TextAlignment.BottomRight;
                 default:              return TextAlignment.Aligned;
             }
+        }
+
+        /// <summary>
+        /// Reads a stored colour: a known name such as "Blue", or the ARGB hex text that a colour
+        /// picked from the spectrum is stored as, such as "ff1e90c8". Any other text gives a colour
+        /// whose ARGB value is zero, as Color.FromName does.
+        /// </summary>
+        public static System.Drawing.Color GetColorFromName(string str)
+        {
+            System.Drawing.Color color = System.Drawing.Color.FromName(str);
+            int argb;
+            if (!color.IsKnownColor && int.TryParse(str, System.Globalization.NumberStyles.HexNumber, null, out argb))
+                color = System.Drawing.Color.FromArgb(argb);
+            return color;
         }
 
         #endregion

@@ -167,9 +167,9 @@ namespace calsavan.DXFModels
 
         public AciColor GetColor(string colorstr)
         {
-            // Color.FromName does not throw on an unrecognised name. It returns a colour whose
+            // GetColorFromName does not throw on an unrecognised name. It returns a colour whose
             // ARGB value is 0, and that colour is then converted to AciColor as usual.
-            System.Drawing.Color color = System.Drawing.Color.FromName(colorstr);
+            System.Drawing.Color color = DXFutils.GetColorFromName(colorstr);
             return new AciColor(color);
         }
 
