@@ -10,7 +10,7 @@ namespace calsavan
 
         /// <summary>
         /// Creates every control of the window and lays out its pages. The PT/PTTOP/PTBOT page and
-        /// most of the AR/FL/LB/VS page are laid out by InitializeComponentPart2.
+        /// most of the AR/FL/LB/VS page are laid out by LayoutPTAndARTabs.
         /// </summary>
         private void InitializeComponent()
         {
@@ -699,15 +699,15 @@ namespace calsavan
             //
             // PT_PTTOP_PTBOT_Tab and AR_FL_LB_VS_Tab (up to AR2)
             //
-            this.InitializeComponentPart2();
+            this.LayoutPTAndARTabs();
             //
-            // AR3 to AR17 (groupBox1 itself, AR1, AR2, AR5 and the page are set in Part2)
+            // AR3 to AR17 (groupBox1 itself, AR1, AR2, AR5 and the page are set in LayoutPTAndARTabs)
             //
             this.LayoutCodeGroup(null, "AR", null, null, this.AR3, this.AR4, null,
                 this.AR6, this.AR7, this.AR8, this.AR10, this.AR11, this.AR12,
                 this.AR13, this.AR14, this.AR15, this.AR16, this.AR17, null, Point.Empty, 0);
             //
-            // label59 to label73 (label74 is set in Part2)
+            // label59 to label73 (label74 is set in LayoutPTAndARTabs)
             //
             this.LayoutRowLabels(null, 10, 29, CodeRowTexts, CodeRowTops, 0, 59, 107,
                 this.label59, this.label60, this.label61, this.label62);
@@ -1022,7 +1022,7 @@ namespace calsavan
         /// <summary>
         /// Sets a column of row labels named "label" + (firstNumber + i), taking their texts and
         /// heights from the given row tables starting at firstRow. A null parent leaves the labels
-        /// where they are (the AR page adds its own in InitializeComponentPart2).
+        /// where they are (the AR page adds its own in LayoutPTAndARTabs).
         /// </summary>
         private void LayoutRowLabels(Control parent, int x, int top, string[] texts, int[] tops,
             int firstRow, int firstNumber, int tabIndex, params Label[] labels)
@@ -1040,10 +1040,10 @@ namespace calsavan
         }
 
         /// <summary>
-        /// Lays out one code's group box the way InitializeComponentPart2 lays out PTBOT: controls
+        /// Lays out one code's group box the way LayoutPTAndARTabs lays out PTBOT: controls
         /// 1 to 5 are the shape, 6 to 17 the elevation text (there is no 9), hidden is the spare box
         /// some groups keep behind box 5. With a null group only the controls are set, and null
-        /// controls are skipped, for the AR group whose box and first controls Part2 sets.
+        /// controls are skipped, for the AR group whose box and first controls LayoutPTAndARTabs sets.
         /// </summary>
         private void LayoutCodeGroup(GroupBox group, string code,
             ComboBox c1, TextBox c2, Button c3,

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using calsavan.DXFModels;
-using calsavan.ClassExtensions;
 
 namespace calsavan
 {

@@ -15,7 +15,7 @@ namespace calsavan
         /// <summary>
         /// Every code's group box uses the same inner layout, so rows match the shared labels.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void LayoutPTAndARTabs()
         {
             this.PT_PTTOP_PTBOT_Tab.Controls.Add(this.label45);
             this.PT_PTTOP_PTBOT_Tab.Controls.Add(this.groupBox2);
