@@ -59,7 +59,7 @@ namespace calsavan
 		/// because PrintPage runs once per page and must continue where the last page stopped.
 		/// BeginPrint resets it.
 		/// </summary>
-		private int i = 0;
+		private int print_row = 0;
 		/// <summary>
 		/// This is the page counter shown in the print header. BeginPrint resets it to 1, and it
 		/// only grows when drawRows asks for another page.
@@ -93,7 +93,6 @@ namespace calsavan
 			// the data as it arrived, including after files have been added.
 			orig_table = data.Copy ();
 			status_callback = s_callback;
-			view_data = new DataView (data);
 
 			// The grid is bound through a DataView over the caller's own table. Edits, inserts and
 			// deletes therefore land in that table, not in a copy.
@@ -221,7 +220,6 @@ namespace calsavan
 
 			string c = System.IO.Path.GetFileNameWithoutExtension (path);
 			string d = System.IO.Path.GetDirectoryName (path);
-			string full_filename = System.IO.Path.Combine (d, c + ".xls");
 
 			MySave.InitialDirectory = d;
 			MySave.FileName = c + ".xls";
@@ -247,12 +245,10 @@ namespace calsavan
 		{
 
 			string msg = "";
-			SaveFileTypes sfiles = new SaveFileTypes ();
 			System.Windows.Forms.SaveFileDialog MySave = new SaveFileDialog ();
 
 			string c = System.IO.Path.GetFileNameWithoutExtension (path);
 			string d = System.IO.Path.GetDirectoryName (path);
-			string full_filename = System.IO.Path.Combine (d, c + ".dxf");
 
 
 			MySave.InitialDirectory = d;
@@ -265,7 +261,7 @@ namespace calsavan
 					DataTable dt = view_data.ToTable ();
 					// Constructing DXFFileSave writes the file. Nothing else is called on the
 					// object.
-					DXFFileSave sfiled = new DXFFileSave (MySave.FileName, dt);
+					new DXFFileSave (MySave.FileName, dt);
 					msg = msg + "Created new .dxf file " + MySave.FileName + Environment.NewLine;
 				} catch (Exception savex) {
 					MessageBox.Show ("Could Not Save DXF file: " + savex.Message);
@@ -292,7 +288,7 @@ namespace calsavan
 			if (MyOpen.ShowDialog () == DialogResult.OK) {
 				try {
 					foreach (string fullfilename in MyOpen.FileNames) {
-						string msg = formatter.InputFileintoDataTable (fullfilename, table_point, false);
+						formatter.InputFileintoDataTable (fullfilename, table_point, false);
 
 						status_callback ("Added file " + fullfilename + " to table for editing" + Environment.NewLine);
 						NumberOfRecordsBox.Text = (dataGridView1.Rows.Count-1).ToString();
@@ -346,7 +342,6 @@ namespace calsavan
 
 			string c = System.IO.Path.GetFileNameWithoutExtension (path);
 			string d = System.IO.Path.GetDirectoryName (path);
-			string full_filename = System.IO.Path.Combine (d, c + ".csv");
 
 			MySave.InitialDirectory = d;
 			MySave.FileName = c + ".csv";
@@ -388,9 +383,8 @@ namespace calsavan
 		}
 
 		private void FilterComboBox_KeyPress(object sender, KeyPressEventArgs e){
-			// Char 13 is the Enter key, so pressing Enter applies the filter exactly as the Filter
-			// button does.
-			if (e.KeyChar == (char)13) {
+			// Pressing Enter applies the filter exactly as the Filter button does.
+			if (e.KeyChar == (char)Keys.Enter) {
 				try {
 
 					view_data.RowFilter=FilterComboBox.Text;
@@ -448,11 +442,9 @@ namespace calsavan
 			stf.Alignment=StringAlignment.Center;
 			stf.LineAlignment=StringAlignment.Center;
 			stf.Trimming=StringTrimming.EllipsisCharacter;
-			Pen mypen = new Pen(Color.Black,2.5F);
 
 			drawHeaders(stf,e);
 			drawRows(stf,e);
-			mypen.Dispose();
 
 		}
 
@@ -546,67 +538,67 @@ namespace calsavan
 			// h starts at the header's y. Each row's height is added before the row is drawn, so
 			// the first data row sits directly under the header.
 			int h = 70;
-			while(i < dataGridView1.Rows.Count-1) {
+			while(print_row < dataGridView1.Rows.Count-1) {
 
 				// When the page is full, HasMorePages asks for another PrintPage call. The
-				// function returns without advancing i, so that row starts the next page.
+				// function returns without advancing print_row, so that row starts the next page.
 				if (h>e.MarginBounds.Height+70) {
 					page_number++;
 					e.HasMorePages=true;
 					return;
 				}
-				width = x_l_margin;
-				h=h+dataGridView1.Rows[i].Height;
-				x = dataGridView1.Columns[0].Width-10;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(),
+				x = x_l_margin;
+				h=h+dataGridView1.Rows[print_row].Height;
+				width = dataGridView1.Columns[0].Width-10;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[0].FormattedValue.ToString(),
 				              dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
-				x = dataGridView1.Columns[1].Width+10;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[1].FormattedValue.ToString(),
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
+				width = dataGridView1.Columns[1].Width+10;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[1].FormattedValue.ToString(),
 				              dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
-				x = dataGridView1.Columns[2].Width-10;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[2].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
-				x = dataGridView1.Columns[3].Width-10;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
-				x = dataGridView1.Columns[4].Width-10;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
-				x = dataGridView1.Columns[5].Width-10;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[5].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
-				x = dataGridView1.Columns[6].Width-35;
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[6].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width, h, x, height), str);
-				width = width + x;
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
+				width = dataGridView1.Columns[2].Width-10;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[2].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
+				width = dataGridView1.Columns[3].Width-10;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[3].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
+				width = dataGridView1.Columns[4].Width-10;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[4].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
+				width = dataGridView1.Columns[5].Width-10;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[5].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
+				width = dataGridView1.Columns[6].Width-35;
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[6].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
+				              new RectangleF(x, h, width, height), str);
+				x = x + width;
 				// Details is left-aligned and offset by 2 units from the border. Alignment is set
 				// back to Center afterward, because the same StringFormat is reused for the next
 				// row.
 				str.Alignment=StringAlignment.Near;
-				x = dataGridView1.Columns[7].Width-100;
-				if( (width+x) > (e.PageBounds.Size.Width-x_r_margin)){
-					x = e.PageBounds.Size.Width-x_r_margin-width;
+				width = dataGridView1.Columns[7].Width-100;
+				if( (x+width) > (e.PageBounds.Size.Width-x_r_margin)){
+					width = e.PageBounds.Size.Width-x_r_margin-x;
 				}
-				g.DrawRectangle (Pens.Black, width, h, x, height);
-				g.DrawString (dataGridView1.Rows[i].Cells[7].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
-				              new RectangleF(width+2, h, x, height), str);
+				g.DrawRectangle (Pens.Black, x, h, width, height);
+				g.DrawString (dataGridView1.Rows[print_row].Cells[7].FormattedValue.ToString(), dataGridView1.Font, Brushes.Black,
+				              new RectangleF(x+2, h, width, height), str);
 				str.Alignment=StringAlignment.Center;
-				i++;
+				print_row++;
 			}
 		}
 		/// <summary>
@@ -615,7 +607,7 @@ namespace calsavan
 		/// </summary>
 		private void printDocument1_BeginPrint(object sender, PrintEventArgs e)
 		{
-			i = 0;
+			print_row = 0;
 			page_number = 1;
 		}
 

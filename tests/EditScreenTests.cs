@@ -239,7 +239,7 @@ namespace calsavan.Tests
             EditScreen edited = Edit(Start.Table(Points), screen => Dialogs.Click(screen, "PrintButton"),
                 form => Dialogs.Click(Dialogs.Get(form, "owner"), "accept_button"));
             Assert.Empty(messages);
-            Assert.Equal(4, Dialogs.Get(edited, "i"));
+            Assert.Equal(4, Dialogs.Get(edited, "print_row"));
             Assert.Equal(1, Dialogs.Get(edited, "page_number"));
         }
     }
