@@ -244,7 +244,7 @@ namespace calsavan
                                 // see if locus is embedded in the Details. I.e. the Designer has put the locus
                                 // name into the Details. If so put it in the locus component of the DataTable.
 
-                                string temp = string.Copy(point[5].ToString()).Trim();
+                                string temp = point[5].Trim();
                                 string[] split_string = temp.Split(' ');
                                 bool result;
                                 if (ConfigurationClass.GetCustomSectionString("any_locus_name").Equals("true"))
@@ -661,7 +661,7 @@ namespace calsavan
             bool result = true;
 
             int index = 0;
-            string temp = string.Copy(lname);
+            string temp = lname;
             try
             {
                 temp = temp.Substring(index, 4);
@@ -795,7 +795,6 @@ namespace calsavan
                             temp_point[0] = xmlReader.ReadElementString();
                             xmlReader.ReadToNextSibling("Code");
                             string temp_code = xmlReader.ReadElementString();
-                            string temp_orig_code = temp_code;
                             // The first comma part is the code and the rest go into details
                             // separated by spaces, e.g. "TREE,OAK,5" gives code "TREE" and details
                             // "OAK 5 ". With no comma, details stays null.
@@ -875,36 +874,36 @@ namespace calsavan
                 excelApp.Visible = false;
                 excelApp.ScreenUpdating = false;
                 excelApp.DisplayAlerts = false;
-                wb = (Microsoft.Office.Interop.Excel.Workbook)excelApp.Workbooks.Open(path, 0, true, 5, "", "", true,
-                  Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
+                wb = excelApp.Workbooks.Open(path, 0, true, 5, "", "", true,
+                  Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
 
                 ws = (Excel.Worksheet)wb.ActiveSheet;
                 total_range = ws.UsedRange;
 
                 // Value2 gives a 1-based array. On a sheet with a single cell it is not an array,
                 // so the cast throws.
-                object[,] cbtContent = (object[,])total_range.Value2;
+                object[,] cells = (object[,])total_range.Value2;
 
 
                 // An empty point, east, north or locus cell gives null and ToString throws. Rows
                 // read before that are kept.
-                for (int j = 2; j <= cbtContent.GetLength(0); j++)
+                for (int j = 2; j <= cells.GetLength(0); j++)
                 {
 
                     string[] temp_point = new string[8];
-                    temp_point[0] = cbtContent[j, 3].ToString();  // point number
-                    temp_point[1] = cbtContent[j, 4].ToString(); // east
-                    temp_point[2] = cbtContent[j, 5].ToString(); // north
-                    temp_point[3] = (cbtContent[j, 6] ?? "").ToString();// elevation
-                    temp_point[4] = (cbtContent[j, 7] ?? "").ToString();// code
-                    temp_point[5] = (cbtContent[j, 8] ?? "").ToString();//details
+                    temp_point[0] = cells[j, 3].ToString();  // point number
+                    temp_point[1] = cells[j, 4].ToString(); // east
+                    temp_point[2] = cells[j, 5].ToString(); // north
+                    temp_point[3] = (cells[j, 6] ?? "").ToString();// elevation
+                    temp_point[4] = (cells[j, 7] ?? "").ToString();// code
+                    temp_point[5] = (cells[j, 8] ?? "").ToString();//details
 
                     // The date cell must hold an OLE Automation serial number. FromOADate throws
                     // when it is out of range.
-                    double dt = System.Convert.ToDouble(cbtContent[j, 2]);
+                    double dt = System.Convert.ToDouble(cells[j, 2]);
                     DateTime date = DateTime.FromOADate(dt);
                     temp_point[6] = date.ToShortDateString() + " " + date.ToShortTimeString(); // TimeStamp			 
-                    temp_point[7] = cbtContent[j, 1].ToString();// Locus 
+                    temp_point[7] = cells[j, 1].ToString();// Locus 
                     data.Add(temp_point);
                 }
             }
