@@ -102,7 +102,7 @@ namespace calsavan
         /// The default is a float so it matches the property type. A default of another type would
         /// fail when the section loads.
         /// </summary>
-        [ConfigurationProperty("dxf_scale", DefaultValue = (float)1.0, IsRequired = false, IsKey = true)]
+        [ConfigurationProperty("dxf_scale", DefaultValue = 1.0f, IsRequired = false, IsKey = true)]
         public float DXF_Scale
         {
             get

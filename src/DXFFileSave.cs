@@ -54,18 +54,18 @@ namespace calsavan
                 item.coodText.SetCoods(X, Y, Z);
                 item.coodText.AddText(d, cood);
                 
-                char[] nonBases = new char[] {'0', '1', '2', '3', '4', '5', '6', '7', '8', '9'};
+                char[] digits = new char[] {'0', '1', '2', '3', '4', '5', '6', '7', '8', '9'};
                 // Trailing digits are stripped to get the base code, so "BND12" and "BND" both
                 // select the BND elevation; digits elsewhere in the code are kept, and "12"
                 // becomes empty and falls to the default.
-                var stringBases = element.TrimEnd(nonBases);
+                var baseCode = element.TrimEnd(digits);
                 // The format only applies when the cell holds a numeric type; a string cell is
                 // written unchanged, so "12.5" is not padded to "12.50".
                 var zText = string.Format("{0:0.00}", r["Z (Elevation)"]);
 
                 // The match is case-sensitive; any base not listed, including lower-case codes, is
                 // drawn with the unknown elevation style.
-                switch (stringBases)
+                switch (baseCode)
                 {
                     case "BND":
                         item.bndElevation.SetCoods(X, Y, Z);

@@ -71,14 +71,11 @@ namespace calsavan.DXFModels
                 XmlDocument xmlDoc = new XmlDocument();
                 
                 xmlDoc.Load(xmlfilename);
-                string parentNodeString = "";
                 foreach (XmlNode parentNode in xmlDoc.DocumentElement.SelectNodes("*"))
                 {
-                    parentNodeString = parentNode.Name;
                     NodeStruct node = new NodeStruct();
                     foreach (XmlNode childNode in parentNode.SelectNodes("*"))
                     {
-                        string elementName = childNode.Name;
                         switch (childNode.Name)
                         {
                             case "Style":
@@ -96,7 +93,7 @@ namespace calsavan.DXFModels
                             case "LayerIsVisible":
                                 // Only the exact text "true" is read as visible; "True" or "1"
                                 // mean hidden.
-                                node.textLayerIsVisible = (childNode.InnerText == "true" ? true : false);
+                                node.textLayerIsVisible = childNode.InnerText == "true";
                                 break;
                             case "Alignment":
                                 node.textAlignment = GetAlignment(childNode.InnerText);
@@ -131,7 +128,7 @@ namespace calsavan.DXFModels
                                 node.shapeSize = Int16.Parse(childNode.InnerText);
                                 break;
                             case "ShapeLayerIsVisible":
-                                node.shapeLayerIsVisible = (childNode.InnerText == "true" ? true : false);
+                                node.shapeLayerIsVisible = childNode.InnerText == "true";
                                 break;
                             default:
                                 // Any unknown element aborts the rest of the file; entries read
@@ -140,7 +137,7 @@ namespace calsavan.DXFModels
                                 throw new Exception("Unknown Element in XML file: " + xmlfilename + " Bad Element: " + childNode.Name);
                         }
                     }
-                    dict[parentNodeString] = node;
+                    dict[parentNode.Name] = node;
                 }                
             }
             catch (Exception ex)
@@ -197,8 +194,7 @@ namespace calsavan.DXFModels
                     }
                     else
                     {
-                        var shapedelegate = entry.Value.shapeType;
-                        xmlWriter.WriteElementString("Shape", GetShapeNameFromDel(shapedelegate));
+                        xmlWriter.WriteElementString("Shape", GetShapeNameFromDel(entry.Value.shapeType));
                         xmlWriter.WriteElementString("ShapeLayer", entry.Value.shapeLayerName);
                         xmlWriter.WriteElementString("ShapeColor", entry.Value.shapeColor);
                         xmlWriter.WriteElementString("ShapeSize", entry.Value.shapeSize.ToString());                        

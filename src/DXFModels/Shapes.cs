@@ -36,7 +36,7 @@ namespace calsavan.DXFModels
             // The half-length of each arm is 0.01 drawing units per size step. Size 5 gives r =
             // 0.05, so each stroke is 0.1 long. Size 0 gives zero-length lines, and a negative
             // size mirrors the points through the origin.
-            r *= (float)size;
+            r *= size;
 
             Line l1 = new Line(new Vector3(c1,  r, c2),
                           new Vector3(c1, -r, c2));
@@ -61,7 +61,7 @@ namespace calsavan.DXFModels
             Block block = new Block("Crossed_Diamond_" + size.ToString() + "_" + color.Index);
 
             float c1 = 0.0f, c2 = 0.0f, r = 0.01f;
-            r *= (float)size;
+            r *= size;
 
             // The first two lines form the upright cross. The next four join its tips into a
             // diamond whose corners are r from the centre.
@@ -104,7 +104,7 @@ namespace calsavan.DXFModels
             Block block = new Block("Diagonal_Cross_" + size.ToString() + "_" + color.Index);
 
             float c1 = 0.0f, r = 0.01f;
-            r *= (float)size;
+            r *= size;
 
             // Both diagonals reach the corners (±r, ±r). The cross is therefore √2 times longer
             // along each stroke than Cross at the same size.
@@ -131,7 +131,7 @@ namespace calsavan.DXFModels
             Block block = new Block("Crossed_Box_" + size.ToString() + "_" + color.Index);
 
             float c1 = 0.0f, r = 0.01f;
-            r *= (float)size;
+            r *= size;
 
             // The two diagonals come first, then four edges go round the square from (-r, -r) in
             // order: left, top, right, bottom.
@@ -174,7 +174,7 @@ namespace calsavan.DXFModels
             Block block = new Block("Circled_Point_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, c1 = 0.0f;
-            r *= (float)size;
+            r *= size;
 
             // The circle and the point share the origin, so the point marks the circle's centre.
             Circle cir = new Circle(new Vector3(c1, c1, c1), r);
@@ -201,8 +201,8 @@ namespace calsavan.DXFModels
             // r2 = r / √2 puts (±r2, -r2) on the circle of radius r at ±45° below the x axis. So
             // all three corners lie r from the centre. For size 10, r = 0.1 and r2 ≈ 0.0707.
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f, c2 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             // The first three lines run from the centre to each corner. The last three join the
             // corners into the outline.
@@ -249,7 +249,7 @@ namespace calsavan.DXFModels
             // This block draws a cross and a box in each of the three planes through the origin.
             // The XY plane uses the given colour, XZ uses green, and YZ uses yellow and cyan.
             float c2 = 0.0f, r = 0.01f;
-            r *= (float)size;
+            r *= size;
 
             Line l1 = new Line(new Vector3(-r, -r, c2),
                           new Vector3(r, r, c2));
@@ -346,7 +346,7 @@ namespace calsavan.DXFModels
             Block block = new Block("Filled_Circle_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, c1 = 0.0f;
-            r *= (float)size;
+            r *= size;
 
             Circle cir = new Circle(new Vector3(c1, c1, c1), r);
             // The hatch takes its edge from the same circle that is also added as an entity. The
@@ -380,8 +380,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Filled_Triangle_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             // A Solid has four corners. Repeating the first corner as the fourth makes it fill a
             // triangle.
@@ -415,8 +415,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Empty_Triangle_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f, c2 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             Line l1 = new Line(new Vector3(c1, r, c2),
                           new Vector3(r2, -r2, c2));
@@ -454,8 +454,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Filled_Inverted_Triangle_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             Solid s = new Solid();
             // The tip points down to (0, -r), and the fourth corner repeats the first to close the
@@ -486,8 +486,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Empty_Inverted_Triangle_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f, c2 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             // This shape is Empty_Triangle mirrored top to bottom. The tip is at (0, -r) and the
             // base is at y = r2.
@@ -529,8 +529,8 @@ namespace calsavan.DXFModels
             // The side points use r2 and the top and bottom points use r, so the diamond is
             // narrower than it is tall. For size 10 it is about 0.141 wide and 0.2 tall.
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             // DXF draws a Solid's corners in the order 1, 2, 4, 3. So the bottom, right, top and
             // left points here trace the diamond's outline instead of crossing over.
@@ -561,8 +561,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Empty_Diamond_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f, c2 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             Line l1 = new Line(new Vector3(c1, -r, c2),
                           new Vector3(r2, c1, c2));
@@ -604,8 +604,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Filled_Chevron" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             // With the DXF corner order 1, 2, 4, 3, the outline runs top, lower right, centre,
             // lower left. The centre corner makes the notch of the chevron.
@@ -636,8 +636,8 @@ namespace calsavan.DXFModels
             Block block = new Block("Empty_Chevron_" + size.ToString() + "_" + color.Index);
 
             float r = 0.01f, r2 = 0.01f / (float)Math.Sqrt(2), c1 = 0.0f, c2 = 0.0f;
-            r *= (float)size;
-            r2 *= (float)size;
+            r *= size;
+            r2 *= size;
 
             Line l1 = new Line(new Vector3(c1, r, c2),
                           new Vector3(r2, -r2, c2));
