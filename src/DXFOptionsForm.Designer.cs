@@ -14,7 +14,7 @@ namespace calsavan
         /// </summary>
         private void InitializeComponent()
         {
-            this.DXFOptionForm = new TabControl();
+            this.OptionsTabControl = new TabControl();
             this.CodeTabPage = new TabPage();
             this.PointNameTagPage = new TabPage();
             this.PT_PTTOP_PTBOT_Tab = new TabPage();
@@ -481,7 +481,7 @@ namespace calsavan
             this.CoodsLayerTextBox = new TextBox();
             this.CoodsColorButton = new Button();
             this.CoodsStyleButton = new Button();
-            this.DXFOptionForm.SuspendLayout();
+            this.OptionsTabControl.SuspendLayout();
             this.CodeTabPage.SuspendLayout();
             this.PointNameTagPage.SuspendLayout();
             this.PT_PTTOP_PTBOT_Tab.SuspendLayout();
@@ -514,21 +514,21 @@ namespace calsavan
             this.groupBox21.SuspendLayout();
             this.SuspendLayout();
             //
-            // DXFOptionForm
+            // OptionsTabControl
             //
-            this.DXFOptionForm.Controls.Add(this.PointTabPage);
-            this.DXFOptionForm.Controls.Add(this.CodeTabPage);
-            this.DXFOptionForm.Controls.Add(this.PointNameTagPage);
-            this.DXFOptionForm.Controls.Add(this.PT_PTTOP_PTBOT_Tab);
-            this.DXFOptionForm.Controls.Add(this.AR_FL_LB_VS_Tab);
-            this.DXFOptionForm.Controls.Add(this.BND_BOT_TOP_FLR_Tab);
-            this.DXFOptionForm.Controls.Add(this.WL_WLTOP_WLBOT_Tab);
-            this.DXFOptionForm.Controls.Add(this.SCT_MSC_UNK_Tab);
-            this.DXFOptionForm.Location = new Point(12, 12);
-            this.DXFOptionForm.Name = "DXFOptionForm";
-            this.DXFOptionForm.SelectedIndex = 0;
-            this.DXFOptionForm.Size = new Size(746, 415);
-            this.DXFOptionForm.TabIndex = 0;
+            this.OptionsTabControl.Controls.Add(this.PointTabPage);
+            this.OptionsTabControl.Controls.Add(this.CodeTabPage);
+            this.OptionsTabControl.Controls.Add(this.PointNameTagPage);
+            this.OptionsTabControl.Controls.Add(this.PT_PTTOP_PTBOT_Tab);
+            this.OptionsTabControl.Controls.Add(this.AR_FL_LB_VS_Tab);
+            this.OptionsTabControl.Controls.Add(this.BND_BOT_TOP_FLR_Tab);
+            this.OptionsTabControl.Controls.Add(this.WL_WLTOP_WLBOT_Tab);
+            this.OptionsTabControl.Controls.Add(this.SCT_MSC_UNK_Tab);
+            this.OptionsTabControl.Location = new Point(12, 12);
+            this.OptionsTabControl.Name = "OptionsTabControl";
+            this.OptionsTabControl.SelectedIndex = 0;
+            this.OptionsTabControl.Size = new Size(746, 415);
+            this.OptionsTabControl.TabIndex = 0;
             //
             // PointTabPage
             //
@@ -901,7 +901,7 @@ namespace calsavan
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(770, 476);
-            this.Controls.Add(this.DXFOptionForm);
+            this.Controls.Add(this.OptionsTabControl);
             this.Controls.Add(this.SaveChangesButton);
             this.Controls.Add(this.SaveXMLFileButton);
             this.Controls.Add(this.LoadXMLFileButton);
@@ -912,7 +912,7 @@ namespace calsavan
             this.Name = "DXFOptionsForm";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "DXF options";
-            this.DXFOptionForm.ResumeLayout(false);
+            this.OptionsTabControl.ResumeLayout(false);
             this.CodeTabPage.ResumeLayout(false);
             this.CodeTabPage.PerformLayout();
             this.PointNameTagPage.ResumeLayout(false);

@@ -8,7 +8,7 @@ namespace calsavan
 {
     public partial class DXFOptionsForm : Form
     {
-        private System.Windows.Forms.TabControl DXFOptionForm;
+        private System.Windows.Forms.TabControl OptionsTabControl;
         private System.Windows.Forms.TabPage CodeTabPage;
         private System.Windows.Forms.TabPage PointNameTagPage;
         private System.Windows.Forms.TabPage PT_PTTOP_PTBOT_Tab;
@@ -491,7 +491,7 @@ namespace calsavan
             this.InitializeFromDict();
             // Selecting the tab last keeps the loading above from changing which page the user
             // sees first.
-            this.DXFOptionForm.SelectedTab = this.CodeTabPage;
+            this.OptionsTabControl.SelectedTab = this.CodeTabPage;
         }
 
         /// <summary>
@@ -501,7 +501,6 @@ namespace calsavan
         /// </summary>
         private void ColorButton_Click(object sender, EventArgs e)
         {
-            int orangeColor = ColorTranslator.ToWin32(Color.FromName("Yellow"));
             // The custom colour slots are rebuilt on every click, so custom colours the user added
             // in an earlier session of the dialog are replaced each time. The Win32 colour dialog
             // offers sixteen custom slots, and this array fills all sixteen. ToWin32 packs each
@@ -528,7 +527,6 @@ namespace calsavan
             if (result == DialogResult.OK)
             {
                 Color color = this.colorDialog1.Color;
-                string colorName = color.Name;
                 Button button = (Button)sender;
                 // BackColor gives the user a swatch of the choice, and Text carries the colour
                 // name that the loaders read back through DXFutils.GetColorFromName.

@@ -125,9 +125,9 @@ namespace calsavan
       {
         // This reads and clears the flag, so a second call returns false until something changes
         // again.
-        bool ohc = isChanged;
+        bool changed = isChanged;
         isChanged = false;
-        return ohc;
+        return changed;
       }
 
         private void EditModeOn_CheckedChanged(object sender, EventArgs e)

@@ -84,8 +84,8 @@ namespace calsavan.Tests
         {
             WithForm((form, dialogs) =>
             {
-                Assert.Equal(8, Field<TabControl>(form, "DXFOptionForm").TabPages.Count);
-                Assert.Same(Field<TabPage>(form, "CodeTabPage"), Field<TabControl>(form, "DXFOptionForm").SelectedTab);
+                Assert.Equal(8, Field<TabControl>(form, "OptionsTabControl").TabPages.Count);
+                Assert.Same(Field<TabPage>(form, "CodeTabPage"), Field<TabControl>(form, "OptionsTabControl").SelectedTab);
 
                 Assert.Equal(DXFutils.GetNode("TSPoint").textLayerName, Text(form, "PointLayerTextBox"));
                 Assert.Equal(DXFutils.GetNode("CodeText").textLayerName, Text(form, "CodeTextLayerTextBox"));
