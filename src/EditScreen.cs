@@ -8,6 +8,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
+using System.Linq;
 using System.Reflection;
 
 namespace calsavan
@@ -183,12 +184,18 @@ namespace calsavan
 		private void deleteToolStripMenuItem_Click (object sender, System.EventArgs e)
 		{
 			// Removing a bound grid row deletes the matching row from the underlying table; the
-			// new-row line holds no table row, so it stays.
+			// new-row line holds no table row, so it stays. The selected rows are listed first,
+			// because the steps below can change the selection.
 			// An edit open on a deleted row is dropped first, so that it lands in no other row.
+			// Under Mono the new-row line holds an uncommitted row while the current cell is on
+			// it, and CancelEdit there commits that row as a blank one and opens another. So the
+			// uncommitted rows are cancelled, and the rows added to the table meanwhile deleted.
+			List<DataRowView> items = dataGridView1.SelectedRows.Cast<DataGridViewRow> ().Where (r => !r.IsNewRow).Select (r => (DataRowView)r.DataBoundItem).ToList ();
+			int count = table_point.Rows.Count;
 			dataGridView1.CancelEdit ();
-			foreach (DataGridViewRow row in dataGridView1.SelectedRows) { 
-				if (!row.IsNewRow) ((DataRowView)row.DataBoundItem).Delete ();
-			}
+			foreach (DataRowView row in view_data.Cast<DataRowView> ().Where (v => v.IsNew).ToList ()) row.CancelEdit ();
+			while (table_point.Rows.Count > count) table_point.Rows [count].Delete ();
+			foreach (DataRowView item in items) item.Delete ();
 			NumberOfRecordsBox.Text = (dataGridView1.Rows.Count-1).ToString();
 		}
 

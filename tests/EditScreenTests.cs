@@ -143,6 +143,26 @@ namespace calsavan.Tests
         }
 
         [Fact]
+        public void DeleteRowsFromTheNewRowLineDeletesEveryDataRow()
+        {
+            DataTable table = Start.Table(Points);
+            string records = null;
+            Edit(table, screen =>
+            {
+                DataGridView grid = Grid(screen);
+                // As Mono's right-click on the new-row line does, an edit is open there.
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["Point"];
+                grid.BeginEdit(false);
+                grid.SelectAll();
+                ((ToolStripMenuItem)Dialogs.Get(screen, "deleteToolStripMenuItem")).PerformClick();
+                records = Records(screen);
+            });
+            Assert.Equal(0, table.Rows.Count);
+            Assert.Equal("0", records);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void RevertBringsBackTheOriginalTable()
         {
             string records = null;
